@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Threading;
 using Windows.Devices.Sensors;
 using System.Windows.Forms;
 
@@ -9,7 +8,7 @@ namespace AccelerometerTest
     {
         private Accelerometer _accelerometer;
         private uint _desiredReportInterval;
-        private DispatcherTimer _dispatcherTimer;
+        private Timer _dispatcherTimer;
         private int xThreshold;
         private int yThreshold;
         private int zThreshold;
@@ -48,13 +47,15 @@ namespace AccelerometerTest
             // We will use 50ms as our desired report interval.
             _desiredReportInterval = 50;
             
-            // Create a DispatcherTimer
-            _dispatcherTimer = new DispatcherTimer();
+            // Create a Windows Forms timer, which ticks in the dialog's message loop
+            _dispatcherTimer = new Timer();
 
             // Call the DisplayCurrentReading function when our timer ticks.
             _dispatcherTimer.Tick += DisplayCurrentReading;
             // Poll the sensor at the same interval as the report interval.
-            _dispatcherTimer.Interval = new TimeSpan(0, 0, 0, 0, (int)_desiredReportInterval); ;
+            _dispatcherTimer.Interval = (int)_desiredReportInterval;
+            // Stop polling when the window closes, whichever way it closes
+            FormClosed += delegate { _dispatcherTimer.Stop(); };
 
             //Set the maximum value on the progressBars based off of the
             //Threshold values the user passed in
