@@ -38,9 +38,6 @@ namespace Windows.Devices.Sensors
             }
         }
 
-        //Readings come from the file, so any interval can be asked for
-        public uint MinimumReportInterval { get { return 0; } }
-
         public uint ReportInterval { get; set; }
 
         public AccelerometerReading GetCurrentReading()

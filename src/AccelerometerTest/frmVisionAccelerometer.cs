@@ -43,7 +43,6 @@ namespace AccelerometerTest
             lblYThresh.Text = yThreshold.ToString();
             lblZThresh.Text = zThreshold.ToString();
 
-            uint minReportInterval = _accelerometer.MinimumReportInterval;
             // We will use 50ms as our desired report interval.
             _desiredReportInterval = 50;
             
