@@ -8,7 +8,7 @@ namespace AccelerometerTest
     {
         private Accelerometer _accelerometer;
         private uint _desiredReportInterval;
-        private Timer _dispatcherTimer;
+        private Timer _readingTimer;
         private int xThreshold;
         private int yThreshold;
         private int zThreshold;
@@ -47,14 +47,14 @@ namespace AccelerometerTest
             _desiredReportInterval = 50;
             
             // Create a Windows Forms timer, which ticks in the dialog's message loop
-            _dispatcherTimer = new Timer();
+            _readingTimer = new Timer();
 
             // Call the DisplayCurrentReading function when our timer ticks.
-            _dispatcherTimer.Tick += DisplayCurrentReading;
+            _readingTimer.Tick += DisplayCurrentReading;
             // Poll the sensor at the same interval as the report interval.
-            _dispatcherTimer.Interval = (int)_desiredReportInterval;
+            _readingTimer.Interval = (int)_desiredReportInterval;
             // Stop polling when the window closes, whichever way it closes
-            FormClosed += delegate { _dispatcherTimer.Stop(); };
+            FormClosed += delegate { _readingTimer.Stop(); };
 
             //Set the maximum value on the progressBars based off of the
             //Threshold values the user passed in
@@ -73,7 +73,7 @@ namespace AccelerometerTest
             // than or equal to the batching delay. Otherwise, reports will be delivered in bursts at 
             // intervals greater than what we have specified as the desired report interval.
            _accelerometer.ReportInterval = _desiredReportInterval;
-            _dispatcherTimer.Start();
+            _readingTimer.Start();
         }
 
         public void DisplayCurrentReading(Object sender, Object args)
