@@ -107,9 +107,9 @@ namespace AccelerometerTest
         //accelerometer test
         private bool AllGyroPassed()
        {
-			 foreach (bool index in gyroPassed)
+			 foreach (bool passed in gyroPassed)
 			 {
-				if (!index)
+				if (!passed)
 					  return false;
 			 }
 			 return true;
